@@ -30,8 +30,8 @@ public class PlayerDebug : MonoBehaviour
         SkinnedMeshRenderer[] smrs = this.GetComponentsInChildren<SkinnedMeshRenderer>();
         foreach (SkinnedMeshRenderer smr in smrs)
         {
-            string text = string.Empty + this.DebugCount + " ";
-            text += (smr.material.mainTexture).name;
+            string text = this.DebugCount + " ";
+            text += smr.material.mainTexture.name;
             text += " " + smr.material.mainTextureOffset.ToString();
             text += " " + smr.material.mainTextureScale.ToString();
             Debug.LogWarning(text);
