@@ -4,8 +4,8 @@ public class MemoryVisible : MonoBehaviour
 {
 	void Start () 
     {
-        VWidget c = GetComponent<VWidget>();
+        VWidget widget = GetComponent<VWidget>();
         GameObject sceneController = GameObject.FindGameObjectWithTag("SceneController");
-        c.active = sceneController.GetComponent<SceneController>().HasEnoughMemory();
+        widget.active = sceneController.GetComponent<SceneController>().HasEnoughMemory();
 	}
 }

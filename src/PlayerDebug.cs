@@ -21,11 +21,11 @@ public class PlayerDebug : MonoBehaviour
         Rect rect = new Rect(Screen.width / 2 - 50, 10, 100, 50);
         if (GUI.Button(rect, "Flikering"))
         {
-            fliker();
+            LogTextures();
         }
     }
 
-    void fliker() 
+    void LogTextures() 
     {
         SkinnedMeshRenderer[] smrs = this.GetComponentsInChildren<SkinnedMeshRenderer>();
         foreach (SkinnedMeshRenderer smr in smrs)
